@@ -17,8 +17,8 @@ internal static class Utility
         //make strString the correct length
         if (Strings.Len(strString) % 2 != 0)
         {
-            // The pad goes on the right, so "ABC" becomes "ABC0" and returns "C0AB".
-            strString = strString + "0";
+            // A hex number pads on the left, so "ABC" becomes "0ABC" and returns "BC0A".
+            strString = "0" + strString;
         }
         if (Strings.Len(strString) >= 2)
         {
