@@ -66,9 +66,9 @@ internal static class Utility
     public static string getLevel(string s, int intChunk)
     {
         var intTotalLevels = NumberOfLevels(s);
-        // Holds at most ten levels plus the trailing piece, so a path with more than ten
-        // backslashes throws IndexOutOfRangeException.
-        var strChunk = new string[11];
+        // Holds every level plus the trailing piece, and never fewer than eleven slots, so a
+        // level past the last one returns null.
+        var strChunk = new string[Math.Max(11, intTotalLevels + 1)];
 
         int i;
 

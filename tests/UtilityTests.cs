@@ -1,4 +1,3 @@
-using System;
 using ResourceRepointer;
 using Xunit;
 
@@ -27,6 +26,6 @@ public class UtilityTests
         Assert.Equal(expected, Utility.getLevel(@"cat\dog\bear\", level));
 
     [Fact]
-    public void getLevelHoldsTenLevels() =>
-        Assert.Throws<IndexOutOfRangeException>(() => Utility.getLevel(new string('\\', 11), 1));
+    public void getLevelHoldsMoreThanTenLevels() =>
+        Assert.Equal("11", Utility.getLevel(@"1\2\3\4\5\6\7\8\9\10\11\", 11));
 }
