@@ -72,8 +72,7 @@ internal static class Utility
 
         int i;
 
-        var loopTo = intTotalLevels;
-        for (i = 1; i <= loopTo; i++)
+        for (i = 1; i <= intTotalLevels; i++)
         {
             strChunk[i] = Strings.Mid(s, 1, s.IndexOf("\\") + 1);
             strChunk[i] = Strings.Mid(strChunk[i], 1, strChunk[i].Length - 1);
